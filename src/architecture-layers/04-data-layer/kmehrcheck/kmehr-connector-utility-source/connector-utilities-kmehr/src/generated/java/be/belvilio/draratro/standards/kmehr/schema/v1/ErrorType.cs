@@ -1,0 +1,101 @@
+namespace be.belvilio.draratro.standards.kmehr.schema.v1
+{
+	[global::System.Serializable]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	[global::javax.xml.bind.annotation.XmlAccessorType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/Java, Version=8/11/2/0, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "errorType", "propOrder", new object[] { (byte)91, "ids", "cds", "description", "url" } })]
+	public class ErrorType : global::java.lang.Object, global::System.Runtime.Serialization.ISerializable, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		[global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/id/v1/IDKMEHR;>;")]
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "id" })]
+		protected internal global::java.util.List ids;
+
+		[global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDERROR;>;")]
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "cd", "required", true })]
+		protected internal global::java.util.List cds;
+
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal global::be.belvilio.draratro.standards.kmehr.dt.v1.TextType description;
+
+		protected internal string url;
+
+		[global::IKVM.Attributes.LineNumberTable(56)]
+		public ErrorType()
+			: base()
+		{
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 119, 66, 108, 140 })]
+		[global::IKVM.Attributes.Signature("()Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/id/v1/IDKMEHR;>;")]
+		public virtual global::java.util.List getIds()
+		{
+			if (this.ids == null)
+			{
+				this.ids = new global::java.util.ArrayList();
+			}
+			return this.ids;
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 112, 98, 108, 140 })]
+		[global::IKVM.Attributes.Signature("()Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDERROR;>;")]
+		public virtual global::java.util.List getCds()
+		{
+			if (this.cds == null)
+			{
+				this.cds = new global::java.util.ArrayList();
+			}
+			return this.cds;
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(136)]
+		public virtual global::be.belvilio.draratro.standards.kmehr.dt.v1.TextType getDescription()
+		{
+			return this.description;
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 105, 66, 104 })]
+		public virtual void setDescription(global::be.belvilio.draratro.standards.kmehr.dt.v1.TextType value)
+		{
+			this.description = value;
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(160)]
+		public virtual string getUrl()
+		{
+			return this.url;
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 99, 66, 104 })]
+		public virtual void setUrl(string value)
+		{
+			this.url = value;
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(ErrorType i)
+		{
+			return global::java.io.Serializable.Cast(i);
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		{
+			global::ikvm.@internal.Serialization.writeObject((global::System.Object)this, i);
+		}
+		
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		{
+			this.@GetObjectData(p0, p1);
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected ErrorType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+			: base()
+		{
+			global::ikvm.@internal.Serialization.readObject((global::System.Object)this, i);
+		}
+	}
+}

@@ -1,0 +1,72 @@
+namespace be.belvilio.draratro.standards.kmehr.schema.v1
+{
+	[global::System.Serializable]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	[global::javax.xml.bind.annotation.XmlAccessorType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/Java, Version=8/11/2/0, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "FCMINType", "propOrder", new object[] { (byte)91, "value" } })]
+	public class FCMINType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		[global::javax.xml.bind.annotation.XmlValue(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlValue;" })]
+		protected internal string value;
+
+		[global::javax.xml.bind.annotation.XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "TIME" })]
+		protected internal string time;
+
+		[global::IKVM.Attributes.LineNumberTable(42)]
+		public FCMINType()
+			: base()
+		{
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(61)]
+		public virtual string getValue()
+		{
+			return this.value;
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 124, 98, 104 })]
+		public virtual void setValue(string value)
+		{
+			this.value = value;
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(85)]
+		public virtual string getTIME()
+		{
+			return this.time;
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 118, 98, 104 })]
+		public virtual void setTIME(string value)
+		{
+			this.time = value;
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(FCMINType i)
+		{
+			return global::java.io.Serializable.Cast(i);
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		{
+			global::ikvm.@internal.Serialization.writeObject((global::System.Object)this, i);
+		}
+		
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		{
+			this.@GetObjectData(p0, p1);
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected FCMINType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+			: base()
+		{
+			global::ikvm.@internal.Serialization.readObject((global::System.Object)this, i);
+		}
+	}
+}

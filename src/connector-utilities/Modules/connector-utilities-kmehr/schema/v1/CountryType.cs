@@ -1,0 +1,70 @@
+using java.io;
+using java.lang;
+
+
+namespace be.belvilio.draratro.standards.kmehr.schema.v1
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(Name = "countryType", PropOrder = new string[]
+	{
+		"cd"
+	})]
+	[global::IKVM.Attributes.Implements("java.io.Serializable")]
+	public class CountryType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		[global::javax.xml.bind.annotation.XmlElement(Required = true)]
+		protected internal global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCOUNTRY cd;
+
+		[global::IKVM.Attributes.LineNumberTable(44)]
+		public CountryType()
+		{
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(61)]
+		public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCOUNTRY getCd()
+		{
+			return cd;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[]
+		{
+			159,
+			124,
+			98,
+			104
+		})]
+		public virtual void setCd(global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCOUNTRY value)
+		{
+			cd = value;
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.standards.kmehr.schema.v1.CountryType i)
+		{
+			global::java.io.Serializable l;
+			l.__n419d09ce27d40ccf8a2fb2a7 = i;
+			return l;
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		{
+			GetObjectData(i, l);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected CountryType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+	}
+}

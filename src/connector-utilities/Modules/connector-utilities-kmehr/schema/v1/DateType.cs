@@ -1,0 +1,34 @@
+using java.io;
+using javax.xml.bind.annotation;
+using System.Security;
+using System.Runtime.Serialization;
+
+namespace be.belvilio.draratro.standards.kmehr.schema.v1
+{
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(Name = "dateType")]
+	[global::System.Serializable]
+	[global::IKVM.Attributes.Implements("java.io.Serializable")]
+	public class DateType : global::be.belvilio.draratro.standards.kmehr.schema.v1.MomentType, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		[global::IKVM.Attributes.LineNumberTable(47)]
+		public DateType()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.standards.kmehr.schema.v1.DateType i)
+		{
+			global::java.io.Serializable l;
+			l.__n419d09ce27d40ccf8a2fb2a7 = i;
+			return l;
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected DateType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l) : base(i, l)
+		{
+		}
+	}
+}
