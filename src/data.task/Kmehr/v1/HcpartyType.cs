@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Security;
 using be.belvilio.draratro.standards.kmehr.cd.v1;
-using be.belvilio.draratro.standards.kmehr.id.v1;
 using be.belvilio.draratro.standards.kmehr.schema.v1;
 using IKVM.Attributes;
 using java.io;

@@ -1,0 +1,37 @@
+namespace be.belvilio.draratro.standards.kmehr.schema.v1
+{
+	[global::System.Serializable]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	public class MomentType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		public MomentType()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(MomentType i)
+		{
+			return global::java.io.Serializable.Cast(i);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		{
+			this.GetObjectData(p0, p1);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected MomentType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+	}
+}
