@@ -1,0 +1,47 @@
+// The README's example: looks up codes, builds a small KMEHR message and reads it back.
+using System;
+using be.belvilio.draratro.standards.kmehr.cd.v1;
+using be.belvilio.draratro.standards.kmehr.schema.v1;
+
+// Code lists: the constant for a code, the code for a constant, and an unknown code.
+CDITEMvalues medication = CDITEMvalues.fromValue("medication");
+Console.WriteLine($"code 'medication' -> {medication} (ordinal {medication.ordinal()}), {CDITEMvalues.valueOf("VACCINE")} -> '{CDITEMvalues.VACCINE.value()}'");
+try
+{
+    CDITEMvalues.fromValue("aspirin");
+}
+catch (java.lang.IllegalArgumentException e)
+{
+    Console.WriteLine($"code 'aspirin' -> {e.GetType().Name}: {e.Message}");
+}
+
+// A message: header, folder with a patient, a heading with an item whose content carries a coded element.
+var reason = new CDINCAPACITYREASON();
+reason.setValue(CDINCAPACITYREASONvalues.fromValue("illness"));
+reason.setSV("1.0");
+var content = new ContentType();
+content.getCds().add(reason);
+var quantity = new QuantityType();
+quantity.setDecimal(new java.math.BigDecimal("2"));
+var item = new ItemType();
+item.getContents().add(content);
+item.setQuantity(quantity);
+item.setIscomplete(java.lang.Boolean.valueOf(true));
+var heading = new HeadingType();
+heading.getItem().add(item);
+
+var header = new HeaderType();
+header.setStandard(new StandardType());
+header.setSender(new SenderType());
+header.getRecipients().add(new RecipientType());
+header.setDate(new org.joda.time.DateTime(2026, 12, 10, 9, 30));
+var folder = new FolderType();
+folder.setPatient(new PersonType());
+var message = new Kmehrmessage();
+message.setHeader(header);
+message.getFolders().add(folder);
+
+Console.WriteLine($"header: date {message.getHeader().getDate()}, {message.getHeader().getRecipients().size()} recipient(s), {message.getFolders().size()} folder(s)");
+var readItem = (ItemType)heading.getItem().get(0);
+var readReason = (CDINCAPACITYREASON)((ContentType)readItem.getContents().get(0)).getCds().get(0);
+Console.WriteLine($"item: quantity {readItem.getQuantity().getDecimal()}, complete {readItem.isIscomplete()}, reason {readReason.getValue().value()} (S {readReason.getS()}, SV {readReason.getSV()}, L {readReason.getL()})");
