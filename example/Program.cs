@@ -45,3 +45,15 @@ Console.WriteLine($"header: date {message.getHeader().getDate()}, {message.getHe
 var readItem = (ItemType)heading.getItem().get(0);
 var readReason = (CDINCAPACITYREASON)((ContentType)readItem.getContents().get(0)).getCds().get(0);
 Console.WriteLine($"item: quantity {readItem.getQuantity().getDecimal()}, complete {readItem.isIscomplete()}, reason {readReason.getValue().value()} (S {readReason.getS()}, SV {readReason.getSV()}, L {readReason.getL()})");
+
+// A medication regimen: day 1, 1.5 units in the morning.
+var regimen = new Regimen();
+regimen.getDaynumbersAndQuantitiesAndDates().add(RegimenFactory.createDayNumber(java.math.BigInteger.valueOf(1)));
+regimen.getDaynumbersAndQuantitiesAndDates().add(RegimenFactory.createQuantity(new java.math.BigDecimal("1.5"), new AdministrationunitType()));
+regimen.getDaynumbersAndQuantitiesAndDates().add(RegimenFactory.createDate(new org.joda.time.DateTime(2026, 12, 11, 8, 0)));
+for (int i = 0; i < regimen.getDaynumbersAndQuantitiesAndDates().size(); i++)
+{
+    var element = (javax.xml.bind.JAXBElement)regimen.getDaynumbersAndQuantitiesAndDates().get(i);
+    object value = element.getValue() is AdministrationquantityType q ? q.getDecimal() : element.getValue();
+    Console.WriteLine($"regimen {element.getName().getLocalPart()}: {value}");
+}
