@@ -1,5 +1,7 @@
 // The README's example: looks up codes, builds a small KMEHR message and reads it back.
 using System;
+using System.Reflection;
+using System.Runtime.Serialization;
 using be.belvilio.draratro.standards.kmehr.cd.v1;
 using be.belvilio.draratro.standards.kmehr.schema.v1;
 
@@ -57,3 +59,11 @@ for (int i = 0; i < regimen.getDaynumbersAndQuantitiesAndDates().size(); i++)
     object value = element.getValue() is AdministrationquantityType q ? q.getDecimal() : element.getValue();
     Console.WriteLine($"regimen {element.getName().getLocalPart()}: {value}");
 }
+
+// Java serialization: the message written into a SerializationInfo and restored from it, as a formatter does.
+#pragma warning disable SYSLIB0050
+var info = new SerializationInfo(typeof(Kmehrmessage), new FormatterConverter());
+((ISerializable)message).GetObjectData(info, new StreamingContext());
+#pragma warning restore SYSLIB0050
+var restored = (Kmehrmessage)Activator.CreateInstance(typeof(Kmehrmessage), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { info, new StreamingContext() }, null);
+Console.WriteLine($"restored message: date {restored.getHeader().getDate()}, {restored.getFolders().size()} folder(s), {info.MemberCount} fields read");
