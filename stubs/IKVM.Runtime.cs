@@ -1,6 +1,7 @@
 // Stand-in for the IKVM runtime (IKVM.Runtime, ikvm.runtime, ikvm.internal; served by no registry here):
 // the class literals and the Java serialization of converted beans through a SerializationInfo.
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.Serialization;
 
@@ -32,33 +33,32 @@ namespace ikvm.@internal
     /// </summary>
     public static class Serialization
     {
-        private const BindingFlags DeclaredInstanceFields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
-
         public static void writeObject(object obj, SerializationInfo info)
         {
-            for (Type type = obj.GetType(); !IsRoot(type); type = type.BaseType)
+            foreach (FieldInfo field in InstanceFields(obj))
             {
-                foreach (FieldInfo field in type.GetFields(DeclaredInstanceFields))
-                {
-                    info.AddValue(Key(field), field.GetValue(obj), field.FieldType);
-                }
+                info.AddValue(Key(field), field.GetValue(obj), field.FieldType);
             }
         }
 
         public static void readObject(object obj, SerializationInfo info)
         {
-            for (Type type = obj.GetType(); !IsRoot(type); type = type.BaseType)
+            foreach (FieldInfo field in InstanceFields(obj))
             {
-                foreach (FieldInfo field in type.GetFields(DeclaredInstanceFields))
-                {
-                    field.SetValue(obj, info.GetValue(Key(field), field.FieldType));
-                }
+                field.SetValue(obj, info.GetValue(Key(field), field.FieldType));
             }
         }
 
-        private static bool IsRoot(Type type)
+        private static IEnumerable<FieldInfo> InstanceFields(object obj)
         {
-            return type == typeof(java.lang.Object) || type == typeof(object);
+            const BindingFlags declaredInstanceFields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            for (Type type = obj.GetType(); type != typeof(java.lang.Object) && type != typeof(object); type = type.BaseType)
+            {
+                foreach (FieldInfo field in type.GetFields(declaredInstanceFields))
+                {
+                    yield return field;
+                }
+            }
         }
 
         private static string Key(FieldInfo field)
