@@ -27,15 +27,17 @@ namespace javax.xml.@namespace
 
 namespace javax.xml.bind
 {
-    /// <summary>An XML element: its qualified name and its value.</summary>
+    /// <summary>An XML element: its qualified name, the declared type of its value, and the value.</summary>
     public class JAXBElement : java.lang.Object
     {
         private readonly javax.xml.@namespace.QName name;
+        private readonly java.lang.Class declaredType;
         private readonly object value;
 
-        public JAXBElement(javax.xml.@namespace.QName name, object value)
+        public JAXBElement(javax.xml.@namespace.QName name, java.lang.Class declaredType, object value)
         {
             this.name = name;
+            this.declaredType = declaredType;
             this.value = value;
         }
 

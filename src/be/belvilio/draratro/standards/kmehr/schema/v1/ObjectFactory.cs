@@ -1,3 +1,4 @@
+using IKVM.Runtime;
 using javax.xml.bind;
 using javax.xml.@namespace;
 
@@ -5,7 +6,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 {
 	/// <summary>
 	/// Creates the elements of a regimen: each a JAXBElement named after its element in Regimen's
-	/// XmlElementRefs, in the namespace of the schema, holding the value given.
+	/// XmlElementRefs, in the namespace of the schema, declaring the type of the value given and holding it.
 	/// </summary>
 	public class ObjectFactory : global::java.lang.Object
 	{
@@ -23,27 +24,27 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 
 		public virtual JAXBElement createRegimenQuantity(AdministrationquantityType value)
 		{
-			return new JAXBElement(_RegimenQuantity_QNAME, value);
+			return new JAXBElement(_RegimenQuantity_QNAME, ClassLiteral<AdministrationquantityType>.Value, value);
 		}
 
 		public virtual JAXBElement createRegimenDaynumber(global::java.math.BigInteger value)
 		{
-			return new JAXBElement(_RegimenDaynumber_QNAME, value);
+			return new JAXBElement(_RegimenDaynumber_QNAME, ClassLiteral<global::java.math.BigInteger>.Value, value);
 		}
 
 		public virtual JAXBElement createRegimenDate(global::org.joda.time.DateTime value)
 		{
-			return new JAXBElement(_RegimenDate_QNAME, value);
+			return new JAXBElement(_RegimenDate_QNAME, ClassLiteral<global::org.joda.time.DateTime>.Value, value);
 		}
 
 		public virtual JAXBElement createRegimenDaytime(Daytime value)
 		{
-			return new JAXBElement(_RegimenDaytime_QNAME, value);
+			return new JAXBElement(_RegimenDaytime_QNAME, ClassLiteral<Daytime>.Value, value);
 		}
 
 		public virtual JAXBElement createRegimenWeekday(Weekday value)
 		{
-			return new JAXBElement(_RegimenWeekday_QNAME, value);
+			return new JAXBElement(_RegimenWeekday_QNAME, ClassLiteral<Weekday>.Value, value);
 		}
 	}
 }
