@@ -4,7 +4,7 @@ namespace java.io
 {
     public struct Serializable
     {
-        public object __n419d09ce27d40ccf8a2fb2a7;
+        public object __ref;
 
         public static Serializable Cast(object o)
         {
@@ -13,7 +13,7 @@ namespace java.io
                 throw new System.InvalidCastException(o.GetType().FullName + " is not java.io.Serializable");
             }
             Serializable wrapper;
-            wrapper.__n419d09ce27d40ccf8a2fb2a7 = o;
+            wrapper.__ref = o;
             return wrapper;
         }
 

@@ -53,7 +53,7 @@ namespace Kmehr.Tests
 
             java.io.Serializable serializable = folder;
 
-            Assert.Same(folder, serializable.__n419d09ce27d40ccf8a2fb2a7);
+            Assert.Same(folder, serializable.__ref);
         }
     }
 }

@@ -109,20 +109,20 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected CDCONTACTPERSON(SerializationInfo i, StreamingContext v)
+		protected CDCONTACTPERSON(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

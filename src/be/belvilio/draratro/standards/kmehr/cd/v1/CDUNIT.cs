@@ -131,20 +131,20 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 
 		[System.Security.SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo __info, global::System.Runtime.Serialization.StreamingContext __context)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, __info);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected CDUNIT(global::System.Runtime.Serialization.SerializationInfo __info, global::System.Runtime.Serialization.StreamingContext __context)
+		protected CDUNIT(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, __info);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

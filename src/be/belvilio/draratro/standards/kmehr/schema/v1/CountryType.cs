@@ -45,26 +45,26 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.standards.kmehr.schema.v1.CountryType i)
 		{
 			global::java.io.Serializable l;
-			l.__n419d09ce27d40ccf8a2fb2a7 = i;
+			l.__ref = i;
 			return l;
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(i, l);
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected CountryType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		protected CountryType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -22,12 +22,12 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.standards.kmehr.schema.v1.DateType i)
 		{
 			global::java.io.Serializable l;
-			l.__n419d09ce27d40ccf8a2fb2a7 = i;
+			l.__ref = i;
 			return l;
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected DateType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l) : base(i, l)
+		protected DateType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
 		{
 		}
 	}

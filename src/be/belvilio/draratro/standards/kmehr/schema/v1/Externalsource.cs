@@ -37,21 +37,21 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject((global::System.Object)this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.@GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]
-		protected Externalsource(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+		protected Externalsource(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 			: base()
 		{
-			global::ikvm.@internal.Serialization.readObject((global::System.Object)this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

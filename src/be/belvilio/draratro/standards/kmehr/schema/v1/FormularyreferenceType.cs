@@ -59,25 +59,25 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         public static implicit operator Serializable(FormularyreferenceType i)
         {
             Serializable l;
-            l.__n419d09ce27d40ccf8a2fb2a7 = i;
+            l.__ref = i;
             return l;
         }
 
         [SecurityCritical, HideFromJava]
-        protected virtual void GetObjectData(SerializationInfo i, StreamingContext l)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.writeObject((object) this, i);
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         [HideFromJava]
-        protected FormularyreferenceType(SerializationInfo i, StreamingContext l)
+        protected FormularyreferenceType(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.readObject((object) this, i);
+            ikvm.@internal.Serialization.readObject(this, info);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            this.GetObjectData(p0, p1);
+            this.GetObjectData(info, context);
         }
 
         protected internal string formularyname;

@@ -118,25 +118,25 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         public static implicit operator Serializable(HcpartyType i)
         {
             Serializable l;
-            l.__n419d09ce27d40ccf8a2fb2a7 = i;
+            l.__ref = i;
             return l;
         }
 
         [SecurityCritical, HideFromJava]
-        protected virtual void GetObjectData(SerializationInfo i, StreamingContext l)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.writeObject((object) this, i);
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         [HideFromJava]
-        protected HcpartyType(SerializationInfo i, StreamingContext l)
+        protected HcpartyType(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.readObject((object) this, i);
+            ikvm.@internal.Serialization.readObject(this, info);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            this.GetObjectData(p0, p1);
+            this.GetObjectData(info, context);
         }
 
         [XmlElement(new object[] {(byte) 64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "id"}),

@@ -269,22 +269,22 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 
         [global::System.Security.SecurityCritical()]
         [IKVM.Attributes.HideFromJavaAttribute()]
-        protected virtual void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+        protected virtual void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
 
-            global::ikvm.@internal.Serialization.writeObject(this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, info);
 
         }
 
-        void  global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void  global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         [IKVM.Attributes.HideFromJavaAttribute()]
-        protected HeadingType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext l)
+        protected HeadingType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.readObject(this, i);
+            global::ikvm.@internal.Serialization.readObject(this, info);
         }
 	}
 }

@@ -162,20 +162,20 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 
 		[System.Security.SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext l)
+		protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
-		void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext l)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(i, l);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected Kmehrmessage(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext l)
+		protected Kmehrmessage(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

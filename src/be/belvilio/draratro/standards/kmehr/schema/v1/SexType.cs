@@ -73,7 +73,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1{
         public static implicit operator global::java.io.Serializable(SexType instance)
         {
             global::java.io.Serializable wrapper;
-            wrapper.__n419d09ce27d40ccf8a2fb2a7 = instance;
+            wrapper.__ref = instance;
             return wrapper;
         }
 
