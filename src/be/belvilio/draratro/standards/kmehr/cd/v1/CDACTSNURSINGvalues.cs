@@ -222,7 +222,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
 
         [global::IKVM.Attributes.LineNumberTable(66)]
         public static CDACTSNURSINGvalues valueOf(string name) {
-            return (CDACTSNURSINGvalues)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.cd.v1.CDACTSNURSINGvalues>.Value, (string)name);
+            return (CDACTSNURSINGvalues)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.cd.v1.CDACTSNURSINGvalues>.Value, name);
         }
 
         [global::IKVM.Attributes.LineNumberTable(153)]
@@ -234,7 +234,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         159, 103, 98, 119, 114, 3, 234, 69})]
         public static CDACTSNURSINGvalues fromValue(string v) {
             foreach (var candidate in values()) {
-                if (global::java.lang.String.instancehelper_equals(candidate.codeValue, (object)v)) {
+                if (global::java.lang.String.instancehelper_equals(candidate.codeValue, v)) {
                     return candidate;
                 }
             }

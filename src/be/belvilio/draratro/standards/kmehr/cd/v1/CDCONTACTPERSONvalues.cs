@@ -163,8 +163,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			{
 				if (index >= count)
 				{
-					string message = v;
-					throw new global::java.lang.IllegalArgumentException(message);
+					throw new global::java.lang.IllegalArgumentException(v);
 				}
 				CDCONTACTPERSONvalues candidate = all[index];
 				if (global::java.lang.String.instancehelper_equals(candidate.xmlValue, v))

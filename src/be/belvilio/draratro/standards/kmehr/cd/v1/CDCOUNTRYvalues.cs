@@ -779,7 +779,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         
         public static CDCOUNTRYvalues valueOf(string name)
         {
-            return (CDCOUNTRYvalues) java.lang.Enum.valueOf((java.lang.Class) global::IKVM.Runtime.ClassLiteral<CDCOUNTRYvalues>.Value, name);
+            return (CDCOUNTRYvalues) java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<CDCOUNTRYvalues>.Value, name);
         }
         
         public string value()
@@ -791,15 +791,14 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         {
             CDCOUNTRYvalues[] cDCOUNTRYvaluesArray = CDCOUNTRYvalues.values();
             int index = 0;
-            while (index < 251)
+            while (index < cDCOUNTRYvaluesArray.Length)
             {
                 if (cDCOUNTRYvaluesArray[index].stringValue == v)
                     return cDCOUNTRYvaluesArray[index];
 
-                checked { ++index; }
+                ++index;
             }
-            string str = v;
-            throw new java.lang.IllegalArgumentException(str);
+            throw new java.lang.IllegalArgumentException(v);
         }
         
         static CDCOUNTRYvalues()

@@ -16,9 +16,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         private static CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues[] allValues;
 
         public static CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues[] values() {
-            CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues[] result;
-            result = allValues.Clone() as CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues[];
-            return result;
+            return allValues.Clone() as CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues[];
         }
 
         private CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues(string name, int value, string text) : base(name, value) {
@@ -26,7 +24,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         }
 
         public static CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues valueOf(string text) {
-            return (CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues)java.lang.Enum.valueOf((java.lang.Class)global::IKVM.Runtime.ClassLiteral<CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues>.Value, text);
+            return (CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues)java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues>.Value, text);
         }
 
         public string value() {
@@ -34,8 +32,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         }
 
         public static CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues fromValue(string text) {
-            CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues[] array;
-            array = values();
+            CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues[] array = values();
             for (int i = 0; i < array.Length; i++) {
                 CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues candidate = array[i];
                 if (candidate.xmlValue == text) {

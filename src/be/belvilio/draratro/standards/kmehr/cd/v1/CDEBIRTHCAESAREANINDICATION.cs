@@ -33,7 +33,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         }
 
         public virtual string getS() {
-            if ((s == null)) {
+            if (s == null) {
                 return "CD-EBIRTH-CAESAREANINDICATION";
             }
             return s;
@@ -60,7 +60,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         }
 
         public virtual string getL() {
-            if ((l == null)) {
+            if (l == null) {
                 return "en";
             }
             return l;

@@ -46,9 +46,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         private static CDEBIRTHCAESAREANINDICATIONvalues[] allValues;
 
         public static CDEBIRTHCAESAREANINDICATIONvalues[] values() {
-            CDEBIRTHCAESAREANINDICATIONvalues[] result;
-            result = allValues.Clone() as CDEBIRTHCAESAREANINDICATIONvalues[];
-            return result;
+            return allValues.Clone() as CDEBIRTHCAESAREANINDICATIONvalues[];
         }
 
         private CDEBIRTHCAESAREANINDICATIONvalues(string name, int value, string text) : base(name, value) {
@@ -56,7 +54,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         }
 
         public static CDEBIRTHCAESAREANINDICATIONvalues valueOf(string text) {
-            return (CDEBIRTHCAESAREANINDICATIONvalues)java.lang.Enum.valueOf((java.lang.Class)global::IKVM.Runtime.ClassLiteral<CDEBIRTHCAESAREANINDICATIONvalues>.Value, text);
+            return (CDEBIRTHCAESAREANINDICATIONvalues)java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<CDEBIRTHCAESAREANINDICATIONvalues>.Value, text);
         }
 
         public string value() {
@@ -64,8 +62,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         }
 
         public static CDEBIRTHCAESAREANINDICATIONvalues fromValue(string text) {
-            CDEBIRTHCAESAREANINDICATIONvalues[] array;
-            array = values();
+            CDEBIRTHCAESAREANINDICATIONvalues[] array = values();
             for (int i = 0; i < array.Length; i++) {
                 CDEBIRTHCAESAREANINDICATIONvalues candidate = array[i];
                 if (candidate.xmlValue == text) {

@@ -47,7 +47,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         [LineNumberTable(new byte[] { 159, 118, 162, 108, 135 })]
         public virtual string getS()
         {
-            if ((object)s == null)
+            if (s == null)
             {
                 return "CD-INCAPACITYREASON";
             }
@@ -88,7 +88,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         [LineNumberTable(new byte[] { 159, 99, 162, 108, 135 })]
         public virtual string getL()
         {
-            if ((object)l == null)
+            if (l == null)
             {
                 return "en";
             }

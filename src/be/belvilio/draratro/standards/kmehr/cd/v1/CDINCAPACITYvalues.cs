@@ -164,7 +164,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
                 }
 
                 CDINCAPACITYvalues candidate = all[index];
-                if (java.lang.String.instancehelper_equals(candidate.stringValue, (object)v))
+                if (java.lang.String.instancehelper_equals(candidate.stringValue, v))
                 {
                     return candidate;
                 }

@@ -385,7 +385,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
 
         [IKVM.Attributes.LineNumberTable(66)]
         public static be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMEBIRTHvalues valueOf(string name) {
-            return (CDITEMEBIRTHvalues)java.lang.Enum.valueOf((java.lang.Class)IKVM.Runtime.ClassLiteral<be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMEBIRTHvalues>.Value, name);
+            return (CDITEMEBIRTHvalues)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMEBIRTHvalues>.Value, name);
         }
 
         [IKVM.Attributes.LineNumberTable(153)]

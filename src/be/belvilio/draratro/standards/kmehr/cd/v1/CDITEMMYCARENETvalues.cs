@@ -178,7 +178,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			for (var index = 0; index < num; ++index)
 			{
 				var cditemmycarenetvalues = cditemmycarenetValuesArray[index];
-				if (cditemmycarenetvalues.value_.Equals((object) v))
+				if (cditemmycarenetvalues.value_.Equals(v))
 					return cditemmycarenetvalues;
 			}
 

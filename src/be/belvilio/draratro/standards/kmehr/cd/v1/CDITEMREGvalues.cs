@@ -1161,7 +1161,7 @@ public sealed class CDITEMREGvalues : java.lang.Enum
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public static CDITEMREGvalues valueOf(string name)
 	{
-		return (CDITEMREGvalues)java.lang.Enum.valueOf((java.lang.Class)ClassLiteral<CDITEMREGvalues>.Value, name);
+		return (CDITEMREGvalues)java.lang.Enum.valueOf(ClassLiteral<CDITEMREGvalues>.Value, name);
 	}
 
 	[LineNumberTable(279)]

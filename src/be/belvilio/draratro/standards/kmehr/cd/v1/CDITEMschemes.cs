@@ -293,7 +293,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
     /// <para>Original Java Name : public static be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes valueOf(java.lang.String name)</para>
     /// </summary>
     [global::IKVM.Attributes.LineNumberTable(59)]
-    public static global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes valueOf(string name) { return (global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes)global::java.lang.Enum.valueOf((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<CDITEMschemes>.Value, name); }
+    public static global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes valueOf(string name) { return (global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<CDITEMschemes>.Value, name); }
     
     /// <summary>
     /// <para>Original Java Name : public java.lang.String value()</para>
@@ -306,15 +306,14 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
     /// </summary>
     [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 109, 98, 119, 114, 3, 234, 69 })]
     public static global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes fromValue(string v) {
-      global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes[] i = be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes.values();
-      int l = ((global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes[])i).Length;
-      for (int s = 0; s < l; ++s) {
-        global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes @as = i[s];
-        if (global::java.lang.String.instancehelper_equals(@as.enumValue, (object)v))
-          return @as;
+      global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes[] values = be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes.values();
+      int length = values.Length;
+      for (int index = 0; index < length; ++index) {
+        global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes scheme = values[index];
+        if (global::java.lang.String.instancehelper_equals(scheme.enumValue, v))
+          return scheme;
       }
-      string by = v;
-      throw new global::java.lang.IllegalArgumentException(by);
+      throw new global::java.lang.IllegalArgumentException(v);
     }
     
     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

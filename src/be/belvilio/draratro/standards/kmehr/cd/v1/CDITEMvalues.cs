@@ -338,7 +338,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[LineNumberTable(102)]
 		public static CDITEMvalues valueOf(string name)
 		{
-			return (CDITEMvalues)java.lang.Enum.valueOf((Class)ClassLiteral<CDITEMvalues>.Value, name);
+			return (CDITEMvalues)java.lang.Enum.valueOf(ClassLiteral<CDITEMvalues>.Value, name);
 		}
 
 		[LineNumberTable(261)]
@@ -366,8 +366,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 				}
 				i++;
 			}
-			string msg = v;
-			throw new IllegalArgumentException(msg);
+			throw new IllegalArgumentException(v);
 		}
 
 		[LineNumberTable(new byte[]

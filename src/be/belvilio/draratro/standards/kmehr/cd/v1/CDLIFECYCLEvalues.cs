@@ -114,7 +114,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		
 		public static be.belvilio.draratro.standards.kmehr.cd.v1.CDLIFECYCLEvalues valueOf(string name)
 		{
-			return (be.belvilio.draratro.standards.kmehr.cd.v1.CDLIFECYCLEvalues)global::java.lang.Enum.valueOf(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(CDLIFECYCLEvalues).TypeHandle), (string)name);
+			return (be.belvilio.draratro.standards.kmehr.cd.v1.CDLIFECYCLEvalues)global::java.lang.Enum.valueOf(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(CDLIFECYCLEvalues).TypeHandle), name);
 		}
 		
 		public string value()

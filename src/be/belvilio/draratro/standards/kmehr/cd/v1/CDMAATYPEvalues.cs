@@ -37,7 +37,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         [LineNumberTable(29)]
         public static CDMAATYPEvalues valueOf(string name)
         {
-            return (CDMAATYPEvalues)java.lang.Enum.valueOf((java.lang.Class)ClassLiteral<CDMAATYPEvalues>.Value, name);
+            return (CDMAATYPEvalues)java.lang.Enum.valueOf(ClassLiteral<CDMAATYPEvalues>.Value, name);
         }
 
         [LineNumberTable(42)]

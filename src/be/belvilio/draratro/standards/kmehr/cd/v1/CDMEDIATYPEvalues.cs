@@ -137,7 +137,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         [LineNumberTable(54)]
         public static CDMEDIATYPEvalues valueOf(string name)
         {
-            return (CDMEDIATYPEvalues)java.lang.Enum.valueOf((java.lang.Class)ClassLiteral<CDMEDIATYPEvalues>.Value, name);
+            return (CDMEDIATYPEvalues)java.lang.Enum.valueOf(ClassLiteral<CDMEDIATYPEvalues>.Value, name);
         }
 
         [LineNumberTable(117)]

@@ -127,8 +127,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 				}
 				i++;
 			}
-			global::java.lang.IllegalArgumentException exception = new global::java.lang.IllegalArgumentException(v);
-			throw exception;
+			throw new global::java.lang.IllegalArgumentException(v);
 		}
 
 		[LineNumberTable(new byte[] {159, 131, 66, 150, 150, 150, 150, 150, 150, 150, 150, 150, 150, 151, 151, 247, 38})]

@@ -94,8 +94,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 				}
 				i++;
 			}
-			global::java.lang.IllegalArgumentException exception = new global::java.lang.IllegalArgumentException(v);
-			throw exception;
+			throw new global::java.lang.IllegalArgumentException(v);
 		}
 
 		[LineNumberTable(new byte[] {159, 133, 66, 150, 150, 118, 246, 55})]

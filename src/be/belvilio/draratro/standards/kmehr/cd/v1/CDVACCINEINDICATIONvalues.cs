@@ -175,8 +175,7 @@ public sealed class CDVACCINEINDICATIONvalues : global::java.lang.Enum
 	[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 107, 162, 119, 114, 3, 234, 69 })]
 	public static global::be.belvilio.draratro.standards.kmehr.cd.v1.CDVACCINEINDICATIONvalues fromValue(string v)
 	{
-		global::be.belvilio.draratro.standards.kmehr.cd.v1.CDVACCINEINDICATIONvalues[] all;
-		all = values();
+		global::be.belvilio.draratro.standards.kmehr.cd.v1.CDVACCINEINDICATIONvalues[] all = values();
 		int length = all.Length;
 		int index = 0;
 		while (true)
@@ -186,15 +185,13 @@ public sealed class CDVACCINEINDICATIONvalues : global::java.lang.Enum
 				break;
 			}
 			global::be.belvilio.draratro.standards.kmehr.cd.v1.CDVACCINEINDICATIONvalues item = all[index];
-			if (global::java.lang.String.instancehelper_equals(item.enumValue, (object)v))
+			if (global::java.lang.String.instancehelper_equals(item.enumValue, v))
 			{
 				return item;
 			}
 			index++;
 		}
-		string message;
-		message = v;
-		throw new global::java.lang.IllegalArgumentException(message);
+		throw new global::java.lang.IllegalArgumentException(v);
 	}
 
 	[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 126, 130, 150, 150, 150, 150, 150, 150, 150, 150, 150, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 151, 247, 159, 188 })]
