@@ -1179,8 +1179,8 @@ public sealed class CDITEMREGvalues : java.lang.Enum
 	public static CDITEMREGvalues fromValue(string v)
 	{
 		CDITEMREGvalues[] array = values();
-		int num = array.Length;
-		for (int i = 0; i < num; i++)
+		int length = array.Length;
+		for (int i = 0; i < length; i++)
 		{
 			CDITEMREGvalues candidate = array[i];
 			if (candidate.xmlValue.Equals(v))

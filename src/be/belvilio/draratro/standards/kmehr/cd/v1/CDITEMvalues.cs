@@ -351,11 +351,11 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		public static CDITEMvalues fromValue(string v)
 		{
 			CDITEMvalues[] array = CDITEMvalues.values();
-			int num = array.Length;
+			int length = array.Length;
 			int i = 0;
 			while (true)
 			{
-				if (i >= num)
+				if (i >= length)
 				{
 					break;
 				}

@@ -105,11 +105,11 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			return (be.belvilio.draratro.standards.kmehr.cd.v1.CDLIFECYCLEvalues[])__values.Clone();
 		}
 
-		private readonly string name;
+		private readonly string enumValue;
 		
 		private CDLIFECYCLEvalues(string str, int i, string v) : base(str, i)
 		{
-			name = v;
+			enumValue = v;
 		}
 		
 		public static be.belvilio.draratro.standards.kmehr.cd.v1.CDLIFECYCLEvalues valueOf(string name)
@@ -119,7 +119,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		
 		public string value()
 		{
-			return name;
+			return enumValue;
 		}
 		
 		public static be.belvilio.draratro.standards.kmehr.cd.v1.CDLIFECYCLEvalues fromValue(string v)
@@ -129,7 +129,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			for (int index = 0; index < count; ++index)
 			{
 				global::be.belvilio.draratro.standards.kmehr.cd.v1.CDLIFECYCLEvalues c = all[index];
-				if (string.Equals(c.name, v))
+				if (string.Equals(c.enumValue, v))
 				{
 					return c;
 				}

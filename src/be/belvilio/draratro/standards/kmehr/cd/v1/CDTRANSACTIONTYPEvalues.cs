@@ -15,7 +15,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 	{
 		[Serializable]
 		[HideFromJava]
-		public new enum __Enum
+		public enum __Enum
 		{
 			INCAPACITY,
 			INCAPACITYEXTENSION,

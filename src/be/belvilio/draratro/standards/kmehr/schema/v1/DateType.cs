@@ -19,11 +19,11 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.standards.kmehr.schema.v1.DateType i)
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.standards.kmehr.schema.v1.DateType instance)
 		{
-			global::java.io.Serializable l;
-			l.__ref = i;
-			return l;
+			global::java.io.Serializable wrapper;
+			wrapper.__ref = instance;
+			return wrapper;
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

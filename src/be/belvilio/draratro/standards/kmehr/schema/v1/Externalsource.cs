@@ -30,9 +30,9 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(Externalsource i)
+		public static implicit operator global::java.io.Serializable(Externalsource instance)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(instance);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]

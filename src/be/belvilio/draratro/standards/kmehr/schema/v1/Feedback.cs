@@ -27,8 +27,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 126, 129, 67, 104 })]
 		public virtual void setReportrequested(bool value)
 		{
-			int value2 = (value ? 1 : 0);
-			this.reportrequested = value2 != 0;
+			this.reportrequested = value;
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(78)]
@@ -44,9 +43,9 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(Feedback i)
+		public static implicit operator global::java.io.Serializable(Feedback instance)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(instance);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]

@@ -101,11 +101,11 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         }
 
         [HideFromJava]
-        public static implicit operator Serializable(FolderType i)
+        public static implicit operator Serializable(FolderType instance)
         {
-            Serializable l;
-            l.__ref = i;
-            return l;
+            Serializable wrapper;
+            wrapper.__ref = instance;
+            return wrapper;
         }
 
         [SecurityCritical, HideFromJava]

@@ -11,9 +11,9 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(MomentType i)
+		public static implicit operator global::java.io.Serializable(MomentType instance)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(instance);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

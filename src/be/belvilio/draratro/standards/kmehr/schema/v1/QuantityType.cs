@@ -64,10 +64,10 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(QuantityType i)
+		public static implicit operator global::java.io.Serializable(QuantityType instance)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = instance;
 			return result;
 		}
 

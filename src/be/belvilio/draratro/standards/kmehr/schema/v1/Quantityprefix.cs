@@ -42,10 +42,10 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(Quantityprefix i)
+		public static implicit operator global::java.io.Serializable(Quantityprefix instance)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = instance;
 			return result;
 		}
 

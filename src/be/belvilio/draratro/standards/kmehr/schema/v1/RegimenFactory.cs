@@ -9,7 +9,7 @@ using XmlRegistry = javax.xml.bind.annotation.XmlRegistry;
 
 namespace be.belvilio.draratro.standards.kmehr.schema.v1{
     public class RegimenFactory : global::java.lang.Object{
-        private static ObjectFactory fact;
+        private static ObjectFactory factory;
 
         [LineNumberTable(new byte[]{159, 133, 130, 103, 104, 104})]
         [Signature("(Ljava/math/BigDecimal;Lbe/belvilio/draratro/standards/kmehr/schema/v1/AdministrationunitType;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/schema/v1/AdministrationquantityType;>;")]
@@ -17,7 +17,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1{
             var administrationquantityType = new AdministrationquantityType();
             administrationquantityType.setDecimal(@decimal);
             administrationquantityType.setUnit(administrationunitType);
-            return fact.createRegimenQuantity(administrationquantityType);
+            return factory.createRegimenQuantity(administrationquantityType);
         }
 
         [LineNumberTable(12)]
@@ -29,28 +29,28 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1{
         [Signature("(Ljava/math/BigInteger;)Ljavax/xml/bind/JAXBElement<Ljava/math/BigInteger;>;")]
         public static JAXBElement createDayNumber(global::java.math.BigInteger number)
         {
-            return fact.createRegimenDaynumber(number);
+            return factory.createRegimenDaynumber(number);
         }
 
         [LineNumberTable(22)]
         [Signature("(Lorg/joda/time/DateTime;)Ljavax/xml/bind/JAXBElement<Lorg/joda/time/DateTime;>;")]
         public static JAXBElement createDate(global::org.joda.time.DateTime date)
         {
-            return fact.createRegimenDate(date);
+            return factory.createRegimenDate(date);
         }
 
         [LineNumberTable(26)]
         [Signature("(Lbe/belvilio/draratro/standards/kmehr/schema/v1/Daytime;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/schema/v1/Daytime;>;")]
-        public static JAXBElement createDaytime(Daytime date)
+        public static JAXBElement createDaytime(Daytime daytime)
         {
-            return fact.createRegimenDaytime(date);
+            return factory.createRegimenDaytime(daytime);
         }
 
         [LineNumberTable(30)]
         [Signature("(Lbe/belvilio/draratro/standards/kmehr/schema/v1/Weekday;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/schema/v1/Weekday;>;")]
-        public static JAXBElement createWeekday(Weekday date)
+        public static JAXBElement createWeekday(Weekday weekday)
         {
-            return fact.createRegimenWeekday(date);
+            return factory.createRegimenWeekday(weekday);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1{
         [LineNumberTable(15)]
         static RegimenFactory()
         {
-            fact = new ObjectFactory();
+            factory = new ObjectFactory();
         }
     }
 }
