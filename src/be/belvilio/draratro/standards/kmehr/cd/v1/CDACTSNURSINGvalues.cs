@@ -215,8 +215,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
         [global::IKVM.Attributes.LineNumberTable(new byte[] {
         159, 105, 66, 107, 104})]
         [global::IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
-        private CDACTSNURSINGvalues(string str, int i, string v) : 
-                base(str, i) {
+        private CDACTSNURSINGvalues(string name, int ordinal, string v) : 
+                base(name, ordinal) {
             codeValue = v;
         }
 

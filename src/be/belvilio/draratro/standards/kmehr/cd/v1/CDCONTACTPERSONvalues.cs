@@ -130,8 +130,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			159, 115, 98, 107,
 			104
 		})]
-		private CDCONTACTPERSONvalues(string str, int i, string v)
-			: base(str, i)
+		private CDCONTACTPERSONvalues(string name, int ordinal, string v)
+			: base(name, ordinal)
 		{
 			xmlValue = v;
 			GC.KeepAlive(this);

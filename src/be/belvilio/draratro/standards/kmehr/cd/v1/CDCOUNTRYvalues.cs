@@ -772,7 +772,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         }
         
         [global::IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
-        private CDCOUNTRYvalues(string str, int i, string v) : base(str, i)
+        private CDCOUNTRYvalues(string name, int ordinal, string v) : base(name, ordinal)
         {
             this.stringValue = v;
         }

@@ -74,8 +74,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			return (CDDAYPERIODvalues[])allValues.Clone();
 		}
 
-		private CDDAYPERIODvalues(string str, int i, string v)
-			: base(str, i)
+		private CDDAYPERIODvalues(string name, int ordinal, string v)
+			: base(name, ordinal)
 		{
 			enumValue = v;
 		}

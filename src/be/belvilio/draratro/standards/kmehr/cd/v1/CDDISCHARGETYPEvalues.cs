@@ -23,8 +23,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			return (CDDISCHARGETYPEvalues[])allValues.Clone();
 		}
 
-		private CDDISCHARGETYPEvalues(string str, int i, string v)
-			: base(str, i)
+		private CDDISCHARGETYPEvalues(string name, int ordinal, string v)
+			: base(name, ordinal)
 		{
 			enumValue = v;
 		}

@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
             return allValues.Clone() as CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues[];
         }
 
-        private CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues(string name, int value, string text) : base(name, value) {
+        private CDEBIRTHARTIFICIALRESPIRATIONTYPEvalues(string name, int ordinal, string text) : base(name, ordinal) {
             xmlValue = text;
         }
 

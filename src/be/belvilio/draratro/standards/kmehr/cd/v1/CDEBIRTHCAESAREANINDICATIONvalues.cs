@@ -49,7 +49,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
             return allValues.Clone() as CDEBIRTHCAESAREANINDICATIONvalues[];
         }
 
-        private CDEBIRTHCAESAREANINDICATIONvalues(string name, int value, string text) : base(name, value) {
+        private CDEBIRTHCAESAREANINDICATIONvalues(string name, int ordinal, string text) : base(name, ordinal) {
             xmlValue = text;
         }
 

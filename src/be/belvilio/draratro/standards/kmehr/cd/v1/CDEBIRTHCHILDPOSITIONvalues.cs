@@ -13,7 +13,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
             return allValues.Clone() as CDEBIRTHCHILDPOSITIONvalues[];
         }
 
-        private CDEBIRTHCHILDPOSITIONvalues(string name, int value, string text) : base(name, value) {
+        private CDEBIRTHCHILDPOSITIONvalues(string name, int ordinal, string text) : base(name, ordinal) {
             xmlValue = text;
         }
 

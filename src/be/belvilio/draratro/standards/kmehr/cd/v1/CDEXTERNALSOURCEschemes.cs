@@ -24,8 +24,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			return (CDEXTERNALSOURCEschemes[])allValues.Clone();
 		}
 
-		private CDEXTERNALSOURCEschemes(string str, int i, string v)
-			: base(str, i)
+		private CDEXTERNALSOURCEschemes(string name, int ordinal, string v)
+			: base(name, ordinal)
 		{
 			schemeValue = v;
 		}

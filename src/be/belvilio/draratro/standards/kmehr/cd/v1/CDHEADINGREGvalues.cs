@@ -260,8 +260,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			}
 		}
 		
-		private CDHEADINGREGvalues(string str, int i, string v)
-			: base(str, i)
+		private CDHEADINGREGvalues(string name, int ordinal, string v)
+			: base(name, ordinal)
 		{
 			this._value = v;
 			GC.KeepAlive(this);

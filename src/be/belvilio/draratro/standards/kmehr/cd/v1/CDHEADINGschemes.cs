@@ -70,8 +70,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			}
 		}
 		
-		private CDHEADINGschemes(string str, int i, string v)
-			: base(str, i)
+		private CDHEADINGschemes(string name, int ordinal, string v)
+			: base(name, ordinal)
 		{
 			this._value = v;
 			GC.KeepAlive(this);

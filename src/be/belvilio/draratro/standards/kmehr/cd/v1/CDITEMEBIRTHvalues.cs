@@ -378,8 +378,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1 {
             104
         })]
         [IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
-        private CDITEMEBIRTHvalues(string str, int i, string v) : 
-                base(str, i) {
+        private CDITEMEBIRTHvalues(string name, int ordinal, string v) : 
+                base(name, ordinal) {
             this.enumValue = v;
         }
 

@@ -161,7 +161,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		}
 
 		[Signature("(Ljava/lang/String;)V")]
-		private CDITEMMYCARENETvalues(string str, int i, string v) : base(str, i) => this.value_ = v;
+		private CDITEMMYCARENETvalues(string name, int ordinal, string v) : base(name, ordinal) => this.value_ = v;
 		[LineNumberTable(62)]
 		public static CDITEMMYCARENETvalues valueOf(string name)
 		{

@@ -1151,8 +1151,8 @@ public sealed class CDITEMREGvalues : java.lang.Enum
 		159, 74, 130, 107, 104
 	})]
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private CDITEMREGvalues(string str, int i, string v)
-		: base(str, i)
+	private CDITEMREGvalues(string name, int ordinal, string v)
+		: base(name, ordinal)
 	{
 		xmlValue = v;
 	}

@@ -247,7 +247,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
     /// </summary>
     [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 111, 66, 107, 104 })]
     [global::IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
-    private CDITEMschemes(string str, int i, string v) : base(str, i) {
+    private CDITEMschemes(string name, int ordinal, string v) : base(name, ordinal) {
       global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMschemes l = this;
       this.enumValue = v;
       global::System.GC.KeepAlive(this);

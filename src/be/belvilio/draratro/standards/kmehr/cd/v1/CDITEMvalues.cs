@@ -329,7 +329,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 
 		[LineNumberTable(new byte[] { 159, 78, 66, 107, 104 })]
 		[Signature("(Ljava/lang/String;)V")]
-		private CDITEMvalues(string str, int i, string v) : base(str, i)
+		private CDITEMvalues(string name, int ordinal, string v) : base(name, ordinal)
 		{
 			this.enumValue = v;
 			GC.KeepAlive(this);

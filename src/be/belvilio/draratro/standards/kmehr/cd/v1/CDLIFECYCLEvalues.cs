@@ -107,7 +107,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 
 		private readonly string enumValue;
 		
-		private CDLIFECYCLEvalues(string str, int i, string v) : base(str, i)
+		private CDLIFECYCLEvalues(string name, int ordinal, string v) : base(name, ordinal)
 		{
 			enumValue = v;
 		}

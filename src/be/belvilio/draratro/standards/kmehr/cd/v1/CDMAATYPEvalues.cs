@@ -28,8 +28,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         }
 
         [LineNumberTable(new byte[] {159, 133, 98, 107, 104})]
-        private CDMAATYPEvalues(string str, int i, string v)
-            : base(str, i)
+        private CDMAATYPEvalues(string name, int ordinal, string v)
+            : base(name, ordinal)
         {
             stringValue = v;
         }

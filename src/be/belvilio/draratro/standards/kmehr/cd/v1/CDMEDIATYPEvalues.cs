@@ -128,8 +128,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
         }
 
         [LineNumberTable(new byte[] {159, 114, 66, 107, 104})]
-        private CDMEDIATYPEvalues(string str, int i, string v)
-            : base(str, i)
+        private CDMEDIATYPEvalues(string name, int ordinal, string v)
+            : base(name, ordinal)
         {
             stringValue = v;
         }

@@ -80,7 +80,7 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 
 		[LineNumberTable(new byte[] { 159, 125, 130, 107, 104 })]
 		[Signature("(Ljava/lang/String;)V")]
-		private CDTRANSACTIONTYPEvalues(string str, int i, string v) : base(str, i)
+		private CDTRANSACTIONTYPEvalues(string name, int ordinal, string v) : base(name, ordinal)
 		{
 			this.code = v;
 			GC.KeepAlive(this);

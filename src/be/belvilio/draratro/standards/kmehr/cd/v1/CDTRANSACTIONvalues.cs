@@ -11,8 +11,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 			return (global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTRANSACTIONvalues[])VALUES.Clone();
 		}
 		
-		private CDTRANSACTIONvalues(global::System.String str, int i, string v) : 
-				base(str, i)
+		private CDTRANSACTIONvalues(global::System.String name, int ordinal, string v) : 
+				base(name, ordinal)
 		{
 			this.enumValue = v;
 		}

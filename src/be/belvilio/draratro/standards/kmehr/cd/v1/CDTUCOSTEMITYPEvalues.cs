@@ -86,8 +86,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[LineNumberTable(new byte[] {159, 125, 130, 107, 104})]
 		[Signature("(Ljava/lang/String;)V")]
 		[Modifiers(Modifiers.Private)]
-		private CDTUCOSTEMITYPEvalues(string str, int i, string v)
-			: base(str, i)
+		private CDTUCOSTEMITYPEvalues(string name, int ordinal, string v)
+			: base(name, ordinal)
 		{
 			this.enumValue = v;
 			GC.KeepAlive(this);

@@ -53,8 +53,8 @@ namespace be.belvilio.draratro.standards.kmehr.cd.v1
 		[LineNumberTable(new byte[] {159, 131, 98, 107, 104})]
 		[Signature("(Ljava/lang/String;)V")]
 		[Modifiers(Modifiers.Private)]
-		private CDUNITschemes(string str, int i, string v)
-			: base(str, i)
+		private CDUNITschemes(string name, int ordinal, string v)
+			: base(name, ordinal)
 		{
 			this.enumValue = v;
 			GC.KeepAlive(this);

@@ -153,8 +153,8 @@ public sealed class CDVACCINEINDICATIONvalues : global::java.lang.Enum
 
 	[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 109, 130, 107, 104 })]
 	[global::IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
-	private CDVACCINEINDICATIONvalues(string str, int i, string v)
-		: base(str, i)
+	private CDVACCINEINDICATIONvalues(string name, int ordinal, string v)
+		: base(name, ordinal)
 	{
 		enumValue = v;
 		global::System.GC.KeepAlive(this);
