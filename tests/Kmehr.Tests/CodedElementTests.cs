@@ -1,4 +1,5 @@
 using be.belvilio.draratro.standards.kmehr.cd.v1;
+using be.belvilio.draratro.standards.kmehr.schema.v1;
 using Xunit;
 
 namespace Kmehr.Tests
@@ -23,7 +24,7 @@ namespace Kmehr.Tests
         }
 
         [Fact]
-        public void WhereSOrLWasNeverSetTheGetterGivesItsDefault()
+        public void WhereAnAttributeWasNeverSetTheGetterGivesItsSchemaDefault()
         {
             Assert.Equal("CD-SEX", new CDSEX().getS());
             Assert.Equal("en", new CDSEX().getL());
@@ -37,6 +38,8 @@ namespace Kmehr.Tests
             Assert.All(new[] { new CDUNIT().getL(), new CDURGENCY().getL(), new CDDISCHARGETYPE().getL(), new CDCONTACTPERSON().getL(),
                 new CDINCAPACITYREASON().getL(), new CDEBIRTHCAESAREANINDICATION().getL(), new CDEBIRTHCHILDPOSITION().getL() },
                 l => Assert.Equal("en", l));
+            Assert.Equal("10", new RRMAXType().getTIME());
+            Assert.Equal("0", new RRMINType().getTIME());
         }
     }
 }

@@ -80,6 +80,10 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1{
         [LineNumberTable(85)]
         public virtual string getTIME()
         {
+            if (time == null)
+            {
+                return "0";
+            }
             return time;
         }
 
